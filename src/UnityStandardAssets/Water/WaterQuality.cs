@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityStandardAssets.Water;
+
+namespace UnityStandardAssets.Water
+{
+    /// <summary>
+    /// Values rise with quality, so High &gt; Medium &gt; Low numerically.
+    /// </summary>
+    public enum WaterQuality
+    {
+        High = 2,
+        Medium = 1,
+        Low = 0
+    }
+}
