@@ -1,0 +1,2 @@
+// Stands in for the game engine's namespace.
+namespace UnityEngine { }
