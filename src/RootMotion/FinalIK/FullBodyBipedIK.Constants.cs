@@ -1,5 +1,4 @@
 using UnityEngine;
-using RootMotion;
 
 namespace RootMotion.FinalIK {
 	/// <summary>
